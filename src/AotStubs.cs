@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// graphs to call at runtime.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub names are built as namespace, type and operator metadata name, joined with

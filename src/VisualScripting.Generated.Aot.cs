@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// that visual scripts reach through reflection. Removing a method can leave a graph node with
     /// no compiled code on platforms without runtime code generation.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]   
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The attribute is needed on each method as well as on the class. It makes the linker keep
