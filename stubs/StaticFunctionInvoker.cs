@@ -33,7 +33,7 @@ namespace Unity.VisualScripting
     }
 }
 
-// src/UnityEngine.UI.HorizontalOrVerticalLayoutGroup.cs names this namespace in a using directive.
+// src/AotStubs.UILayoutsAndEffects.cs names this namespace in a using directive.
 namespace Unity.VisualScripting.FullSerializer
 {
 }

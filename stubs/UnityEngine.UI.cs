@@ -1,4 +1,4 @@
-// Stand-in for the engine's UI component types that src/AotStubs.7.cs types its locals with.
+// Stand-in for the engine's UI component types that src/AotStubs.TMProAndUI.cs types its locals with.
 // Each is an empty class: the stubs only need them to convert to UnityEngine.Object.
 namespace UnityEngine.UI
 {
