@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 
-using UnityEngine;
-using Unity.VisualScripting;
-
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
