@@ -30,9 +30,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // must match the operator's signature, or this keeps a different closed generic type
             // than the one a graph asks for.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            // The casts change nothing here. They pin the arguments to the invoker's declared
-            // parameter types so this exact typed Invoke overload is referenced.
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            // The operands already have the invoker's declared parameter types, so this call
+            // references the typed Invoke overload.
+            invoker0.Invoke(default, left, right);
             // The argument-less overload is referenced as well, so both call shapes of this
             // invoker type survive the build.
             invoker0.Invoke(default);
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
             // The typed overload takes the one object argument. The argument-less overload is kept
             // alongside it.
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -640,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -672,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -687,7 +687,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -703,7 +703,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -719,7 +719,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -734,7 +734,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -750,7 +750,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -766,7 +766,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -781,7 +781,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -797,7 +797,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -813,7 +813,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -828,7 +828,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -844,7 +844,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -860,7 +860,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -875,7 +875,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
 
@@ -891,7 +891,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left == right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -907,7 +907,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = left != right;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)left, (UnityEngine.Object)right);
+            invoker0.Invoke(default, left, right);
             invoker0.Invoke(default);
         }
 
@@ -923,7 +923,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool)obj;
 
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            invoker0.Invoke(default, (UnityEngine.Object)obj);
+            invoker0.Invoke(default, obj);
             invoker0.Invoke(default);
         }
     }
