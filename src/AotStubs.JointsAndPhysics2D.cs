@@ -32,14 +32,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // needs this exact type list cannot get it at runtime unless some reference like this
             // one is in the build. The type arguments list the operator's parameters in order,
             // with the return type last.
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called so that the one taking explicit arguments and the
             // one taking none are each compiled for this type list. Removing either call leaves
             // that overload without code for these type arguments.
-            t.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // This is the parameterless Invoke overload. It is referenced separately from the call
             // above because each overload is its own method to keep.
-            t.Invoke(null);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As with equality, this compiles the inequality operator inherited from
             // UnityEngine.Object. With both arguments null, the comparison gives false.
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is a one-parameter list: the operand type comes first and the bool result last.
             // It differs from the comparison stubs, which take two UnityEngine.Object parameters,
             // so it is a separate instantiation that needs its own reference.
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -317,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -338,12 +338,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // copy of the generic invoker. Reference-type instantiations elsewhere in this class
             // therefore do not cover this one, and this reference has to stay even if every
             // UnityEngine.Object stub is kept.
-            var t = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
-            t.Invoke(null, arg0);
+            var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(null);
+            invoker.Invoke(null, arg0);
             // The parameterless overload is referenced for the struct instantiation as well.
             // Value-type code is not shared, so without this call that overload would have no
             // compiled form for RaycastHit2D.
-            t.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 == arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var res = (arg0 != arg1);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0, arg1);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             var res = (bool)(arg0);
-            var t = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            t.Invoke(null, arg0);
-            t.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
