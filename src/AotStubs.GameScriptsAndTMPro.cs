@@ -18,23 +18,23 @@ namespace Unity.VisualScripting.Generated.Aot
             // Null is enough because the local only needs a static type to bind the right operator
             // overload. No result from this body is kept; the locals exist only so that each
             // operator and invoker is named in compiled code.
-            UnityEngine.Object v0 = null;
+            UnityEngine.Object arg0 = null;
             // This binds to the implicit bool conversion declared on UnityEngine.Object. Every
             // stub below uses that same base-class operator, whatever name the stub carries. For
             // null it yields false, and it also yields false for an object that has been
             // destroyed. A graph's "exists" check is therefore not a plain reference test.
-            var v1 = (bool)v0;
+            var result = (bool)arg0;
             // Constructing the closed generic type makes the build emit native code for
             // StaticFunctionInvoker<UnityEngine.Object, bool>. An AOT runtime cannot create a
             // generic instantiation that was never compiled. The type arguments must match the
             // operator exactly, parameter type first and return type last. A mismatch would keep
             // an instantiation that no graph asks for, while the needed one would still be absent.
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The call with an argument and the call with only a target resolve to different
             // Invoke overloads. Both are named so neither overload is dropped from this
             // instantiation.
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -42,33 +42,33 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Two typed nulls select the UnityEngine.Object equality operator, not reference
             // equality on object.
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
             // Under Unity's overload, null == null is true, and a destroyed object compares equal
             // to null. A graph comparing a live reference with a destroyed one can therefore see
             // equality where a plain reference check would not.
-            var v2 = v0 == v1;
+            var result = arg0 == arg1;
             // Two parameter types and then the return type. The Equality and Inequality stubs
             // share this instantiation. Naming it in both is harmless, because each stub only has
             // to make it reachable.
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both overloads are referenced here too, for the same reason as in the one-argument
             // case above.
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void MainCharacter_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
             // Inequality is the negation of the Unity equality above. With both sides null it
             // gives false, and a destroyed object compared with null also gives false.
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -79,33 +79,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void MainMenu_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void MainMenu_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void MainMenu_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -115,193 +115,193 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerController_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerController_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerController_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerLose_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerLose_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerLose_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerStart_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerStart_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerStart_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerWin_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerWin_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void PlayerWin_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Target_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Target_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Target_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Readme_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Readme_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void Readme_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         #region TMPro Stubs
@@ -315,11 +315,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             // As above, a typed null selects the base-class bool conversion.
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
@@ -327,365 +327,365 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // As above, the two typed nulls bind the base-class equality, and null == null is
             // true.
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextContainer_op_Inequality()
         {
             // Both sides null makes this false, mirroring the equality stub.
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshPro_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshPro_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshPro_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshProUGUI_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Asset_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Asset_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Asset_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ColorGradient_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Dropdown_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_Dropdown_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_FontAsset_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 != v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 != arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            UnityEngine.Object v0 = null;
-            var v1 = (bool)v0;
-            var v2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            v2.Invoke(null, v0);
-            v2.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            UnityEngine.Object v0 = null;
-            UnityEngine.Object v1 = null;
-            var v2 = v0 == v1;
-            var v3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            v3.Invoke(null, v0, v1);
-            v3.Invoke(null);
+            UnityEngine.Object arg0 = null;
+            UnityEngine.Object arg1 = null;
+            var result = arg0 == arg1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         #endregion
